@@ -38,10 +38,8 @@ public class CEffect : MonoBehaviour
             break;
         }
 
-        Quaternion rotation;
-        Vector3 eulerAngles;
-        rotation = transform.rotation;
-        eulerAngles = rotation.eulerAngles;
+        Quaternion rotation = transform.rotation;
+        Vector3 eulerAngles = rotation.eulerAngles;
         // Only the heading resets to zero; tilt about the other axes stays as it is.
         eulerAngles.y = 0;
         rotation.eulerAngles = eulerAngles;
